@@ -350,5 +350,7 @@ namespace CALLERA
 			get;
 		}
 
+		public virtual extern event _DEPICaptureEvents_CaptureEventHandler Capture;
+
 	}
 }

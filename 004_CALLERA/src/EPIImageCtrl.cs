@@ -97,5 +97,9 @@ namespace CALLERA {
         /// DispId -552 is the standard DISPID_ABOUTBOX.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552)] public virtual extern void AboutBox();
+        public virtual extern event _DEPIImageCtrlEvents_DblClickEventHandler DblClick;
+        public virtual extern event _DEPIImageCtrlEvents_MouseDownEventHandler MouseDown;
+        public virtual extern event _DEPIImageCtrlEvents_ValidateImageEventHandler ValidateImage;
+        public virtual extern event _DEPIImageCtrlEvents_HTTPStatusEventHandler HTTPStatus;
     }
 }

@@ -243,6 +243,66 @@ namespace CALLERA {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(-552)]
         public virtual extern void AboutBox();
+        
+        public virtual extern void add_SelectObject(_DEPILayoutDesignEvents_SelectObjectEventHandler handler);
+        
+        public virtual extern void remove_SelectObject(_DEPILayoutDesignEvents_SelectObjectEventHandler handler);
+        
+        public virtual extern void add_ClearSelection(_DEPILayoutDesignEvents_ClearSelectionEventHandler handler);
+        
+        public virtual extern void remove_ClearSelection(_DEPILayoutDesignEvents_ClearSelectionEventHandler handler);
+        
+        public virtual extern void add_LoadSaveProgress(_DEPILayoutDesignEvents_LoadSaveProgressEventHandler handler);
+        
+        public virtual extern void remove_LoadSaveProgress(_DEPILayoutDesignEvents_LoadSaveProgressEventHandler handler);
+        
+        public virtual extern void add_ChangeDrawingTool(_DEPILayoutDesignEvents_ChangeDrawingToolEventHandler handler);
+        
+        public virtual extern void remove_ChangeDrawingTool(_DEPILayoutDesignEvents_ChangeDrawingToolEventHandler handler);
+        
+        public virtual extern void add_CreateObject(_DEPILayoutDesignEvents_CreateObjectEventHandler handler);
+        
+        public virtual extern void remove_CreateObject(_DEPILayoutDesignEvents_CreateObjectEventHandler handler);
+        
+        public virtual extern void add_LayoutMouseMove(_DEPILayoutDesignEvents_LayoutMouseMoveEventHandler handler);
+        
+        public virtual extern void remove_LayoutMouseMove(_DEPILayoutDesignEvents_LayoutMouseMoveEventHandler handler);
+        
+        public virtual extern void add_LayoutKeyPress(_DEPILayoutDesignEvents_LayoutKeyPressEventHandler handler);
+        
+        public virtual extern void remove_LayoutKeyPress(_DEPILayoutDesignEvents_LayoutKeyPressEventHandler handler);
+        
+        public virtual extern void add_ModifyObject(_DEPILayoutDesignEvents_ModifyObjectEventHandler handler);
+        
+        public virtual extern void remove_ModifyObject(_DEPILayoutDesignEvents_ModifyObjectEventHandler handler);
+        
+        public virtual extern void add_ChangeFileName(_DEPILayoutDesignEvents_ChangeFileNameEventHandler handler);
+        
+        public virtual extern void remove_ChangeFileName(_DEPILayoutDesignEvents_ChangeFileNameEventHandler handler);
+        
+        public virtual extern void add_ChangeOptions(_DEPILayoutDesignEvents_ChangeOptionsEventHandler handler);
+        
+        public virtual extern void remove_ChangeOptions(_DEPILayoutDesignEvents_ChangeOptionsEventHandler handler);
+        
+        public virtual extern void add_ShowPropertyDialog(_DEPILayoutDesignEvents_ShowPropertyDialogEventHandler handler);
+        
+        public virtual extern void remove_ShowPropertyDialog(_DEPILayoutDesignEvents_ShowPropertyDialogEventHandler handler);
+        
+        public virtual extern void add_DeleteSelectedObjects(_DEPILayoutDesignEvents_DeleteSelectedObjectsEventHandler handler);
+        
+        public virtual extern void remove_DeleteSelectedObjects(_DEPILayoutDesignEvents_DeleteSelectedObjectsEventHandler handler);
+        
+        public virtual extern void add_DblClick(_DEPILayoutDesignEvents_DblClickEventHandler handler);
+        
+        public virtual extern void remove_DblClick(_DEPILayoutDesignEvents_DblClickEventHandler handler);
+        
+        public virtual extern void add_MouseDown(_DEPILayoutDesignEvents_MouseDownEventHandler handler);
+        
+        public virtual extern void remove_MouseDown(_DEPILayoutDesignEvents_MouseDownEventHandler handler);
+        
+        public virtual extern void add_MouseMove(_DEPILayoutDesignEvents_MouseMoveEventHandler handler);
+        
+        public virtual extern void remove_MouseMove(_DEPILayoutDesignEvents_MouseMoveEventHandler handler);
     }
     
     /// <summary>

@@ -33,6 +33,12 @@ namespace CALLERA {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(-552)]
         public virtual extern void AboutBox();
+        
+        public virtual extern event _DEPILayoutToolbarEvents_CommandEventHandler Command;
+        
+        public virtual extern event _DEPILayoutToolbarEvents_SizeChangeEventHandler SizeChange;
+        
+        public virtual extern event _DEPILayoutToolbarEvents_Command2EventHandler Command2;
     }
     
     public enum EPILicDataType {

@@ -72,6 +72,19 @@ namespace CALLERA
         /// </summary>
         [DispId(-552), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void AboutBox();
+        public virtual extern event _DEPIPrintManagerEvents_CardValidateEventHandler CardValidate;
+        public virtual extern event _DEPIPrintManagerEvents_GetLayoutFileNameEventHandler GetLayoutFileName;
+        public virtual extern event _DEPIPrintManagerEvents_CardProcessedEventHandler CardProcessed;
+        public virtual extern event _DEPIPrintManagerEvents_GetCardTextDataEventHandler GetCardTextData;
+        public virtual extern event _DEPIPrintManagerEvents_GetCardImageDataEventHandler GetCardImageData;
+        public virtual extern event _DEPIPrintManagerEvents_CardErrorEventHandler CardError;
+        public virtual extern event _DEPIPrintManagerEvents_CardProcessed2EventHandler CardProcessed2;
+        public virtual extern event _DEPIPrintManagerEvents_AfterEncodeEventHandler AfterEncode;
+        public virtual extern event _DEPIPrintManagerEvents_GetCardTextData2EventHandler GetCardTextData2;
+        public virtual extern event _DEPIPrintManagerEvents_GetCardImageData2EventHandler GetCardImageData2;
+        public virtual extern event _DEPIPrintManagerEvents_PreEncodedSerialNumberEventHandler PreEncodedSerialNumber;
+        public virtual extern event _DEPIPrintManagerEvents_EncodedDataEventHandler EncodedData;
+        public virtual extern event _DEPIPrintManagerEvents_GetLayout2EventHandler GetLayout2;
     }
 
     /// <summary>

@@ -1090,7 +1090,7 @@ namespace CALLERA
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             global::System.GC.SuppressFinalize(this);
         }
     }

@@ -806,7 +806,7 @@ namespace CALLERA {
         public void Dispose() {
             // Runs before SuppressFinalize, so the cleanup has already happened when the runtime
             // stops tracking this object for finalization.
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Cancels the finalizer so that it's not called twice
             System.GC.SuppressFinalize(this);
         }
