@@ -131,5 +131,41 @@ namespace BrariTo
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(27)]
         public virtual extern int GetVersion([global::System.Runtime.InteropServices.In] int lType, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] out string bstrVersion);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnGetStatus(_IIAiCamTD100ControlEvents_OnGetStatusEventHandler value);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnGetStatus(_IIAiCamTD100ControlEvents_OnGetStatusEventHandler value);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnGetIrisImage(_IIAiCamTD100ControlEvents_OnGetIrisImageEventHandler value);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnGetIrisImage(_IIAiCamTD100ControlEvents_OnGetIrisImageEventHandler value);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnGetFaceImage(_IIAiCamTD100ControlEvents_OnGetFaceImageEventHandler value);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnGetFaceImage(_IIAiCamTD100ControlEvents_OnGetFaceImageEventHandler value);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnGetLiveImage(_IIAiCamTD100ControlEvents_OnGetLiveImageEventHandler value);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnGetLiveImage(_IIAiCamTD100ControlEvents_OnGetLiveImageEventHandler value);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnGetSceneImage(_IIAiCamTD100ControlEvents_OnGetSceneImageEventHandler value);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnGetSceneImage(_IIAiCamTD100ControlEvents_OnGetSceneImageEventHandler value);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnGetLiveIrisInfo(_IIAiCamTD100ControlEvents_OnGetLiveIrisInfoEventHandler value);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnGetLiveIrisInfo(_IIAiCamTD100ControlEvents_OnGetLiveIrisInfoEventHandler value);
     }
 }
