@@ -113,7 +113,7 @@ namespace CALLERA {
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object About(int n);
         
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(6)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
         public virtual extern void SetLicenseFileSecondary(int iLicense, [MarshalAs(UnmanagedType.BStr)] string bstrFileName, [MarshalAs(UnmanagedType.BStr)] string bstrDriver, [MarshalAs(UnmanagedType.BStr)] string bstrCommand);
         
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(7)]

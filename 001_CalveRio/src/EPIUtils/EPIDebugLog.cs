@@ -23,6 +23,7 @@ namespace EPIUtils
                 {
                     gaerror = new GAErrorClass();
                     gaerror.Initialize();
+                    StartLog();
                 }
             }
             catch (Exception)

@@ -28,7 +28,7 @@ namespace EPIUtils
         //Save image as a BMP for simplicity's sake.
         image.Save(istm, System.Drawing.Imaging.ImageFormat.Bmp);
         byte[] b = istm.GetBuffer();
-        gaimage = LoadGAImageFromMemory(b, CALLERA.ImageFormat.EPI_RGB);
+        gaimage = LoadGAImageFromMemory(b, CALLERA.ImageFormat.fmtBMP);
         }
       finally
         {
@@ -63,8 +63,8 @@ namespace EPIUtils
         //Get the BITDEPTH -- bug in WriteToMem won't save the bitdepth in a BMP.
         gaimage.GetBitDepth(out nBitDepth);
 
-        //Write the image to memory in a RGB format.
-        gaimage.WriteToMem(out nHandle, out nSize, (int)CALLERA.ImageFormat.EPI_RGB, nBitDepth, 0, 0, 1);
+        //Write the image to memory in BMP format.
+        gaimage.WriteToMem(out nHandle, out nSize, (int)CALLERA.ImageFormat.fmtBMP, nBitDepth, 0, 0, 1);
 
         if (nHandle != 0)
           {

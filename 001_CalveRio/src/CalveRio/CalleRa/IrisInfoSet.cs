@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 
-using IrisIDTD100SDK;
+using CalveRio.CalleRa.IrisIDSupport.TD100SDK;
 using CALLERA;
 using EPIIrisInfoLib;
 
@@ -24,13 +24,13 @@ namespace CalveRio.CalleRa
             Clear();
             // EyeType is treated as flags, so a value with both bits set adds two entries, right
             // always before left.
-            if ((eyes & EyeType.Right) != 0)
+            if ((eyes & EyeType.RightEye) != 0)
             {
-                AddDefaultInfo(EyeType.Right);
+                AddDefaultInfo(EyeType.RightEye);
             }
-            if ((eyes & EyeType.Left) != 0)
+            if ((eyes & EyeType.LeftEye) != 0)
             {
-                AddDefaultInfo(EyeType.Left);
+                AddDefaultInfo(EyeType.LeftEye);
             }
         }
 
@@ -42,7 +42,7 @@ namespace CalveRio.CalleRa
         {
             // Only a single eye is accepted here; a combined flags value or any other value
             // throws, keeping exactly one entry per eye.
-            if (eye != EyeType.Right && eye != EyeType.Left)
+            if (eye != EyeType.RightEye && eye != EyeType.LeftEye)
             {
                 throw new ArgumentException();
             }

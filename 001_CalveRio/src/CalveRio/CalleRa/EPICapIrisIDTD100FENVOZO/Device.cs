@@ -191,8 +191,8 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
                     // The bits that were decoded when the capture started decide which eyes are
                     // saved; any other combination still ran a both-eye verification capture but
                     // saves nothing here.
-                    if ((this.eyesToCapture & EyeType.RIGHT) != 0)
-                        this.SaveIrisInfo(EyeType.RIGHT, rgRight, rgVerifyRight);
+                    if ((this.eyesToCapture & EyeType.RightEye) != 0)
+                        this.SaveIrisInfo(EyeType.RightEye, rgRight, rgVerifyRight);
                 }
                 catch (Exception ex) { exRight = ex; }
                 // Each eye is saved in its own try block so that a failure on one eye does not
@@ -200,8 +200,8 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
                 // is rethrown.
                 try
                 {
-                    if ((this.eyesToCapture & EyeType.LEFT) != 0)
-                        this.SaveIrisInfo(EyeType.LEFT, rgLeft, rgVerifyLeft);
+                    if ((this.eyesToCapture & EyeType.LeftEye) != 0)
+                        this.SaveIrisInfo(EyeType.LeftEye, rgLeft, rgVerifyLeft);
                 }
                 catch (Exception ex) { exLeft = ex; }
 
@@ -257,9 +257,9 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
             /*
              * Verify the capture bit is set appropriately for the intended usage
              */
-            bool fVerify = purpose == EPIBioBIRPurpose.Verify ||
-                purpose == EPIBioBIRPurpose.IdentifyVerify ||
-                purpose == EPIBioBIRPurpose.EnrollVerify;
+            bool fVerify = purpose == EPIBioBIRPurpose.purposeVerify ||
+                purpose == EPIBioBIRPurpose.purposeIdentify ||
+                purpose == EPIBioBIRPurpose.purposeEnrollForVerificationOnly;
 
             /*
              * Decode the eye type and start capture if device mode
@@ -268,14 +268,14 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
             CamMode mode;
             switch (eyesToCapture)
             {
-                case EyeType.RIGHT:
+                case EyeType.RightEye:
                     mode = fVerify ? CamMode.CAPTURE_R_IRIS_VERIFICATION : CamMode.CAPTURE_R_IRIS_ENROLL;
                     break;
-                case EyeType.LEFT:
+                case EyeType.LeftEye:
                     mode = fVerify ? CamMode.CAPTURE_L_IRIS_VERIFICATION : CamMode.CAPTURE_L_IRIS_ENROLL;
                     break;
 
-                case EyeType.RIGHT | EyeType.LEFT:
+                case EyeType.RightEye | EyeType.LeftEye:
                     mode = fVerify ? CamMode.CAPTURE_BOTH_IRIS_VERIFICATION : CamMode.CAPTURE_BOTH_IRIS_ENROLL;
                     break;
                 // An eye value with neither bit, or with other bits, falls back to both-eye
@@ -310,7 +310,7 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
         {
             Log.Write("TD100: SaveIrisInfo: {0}", eye);
 
-            if (eye != EyeType.RIGHT && eye != EyeType.LEFT)
+            if (eye != EyeType.RightEye && eye != EyeType.LeftEye)
             {
                 throw new ArgumentException();
             }
@@ -396,7 +396,7 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
                 }
 
                 // Finally, read the captured image data into an image object for current use
-                this.FaceImage = ImageUtils.LoadGAImageFromMemory((byte[])m_oImageCaptureRightIrisOrFace, ImageFormat.TIFFW);
+                this.FaceImage = ImageUtils.LoadGAImageFromMemory((byte[])m_oImageCaptureRightIrisOrFace, ImageFormat.fmtBMP);
 
                 /*
                  * Face image has been captured and stored

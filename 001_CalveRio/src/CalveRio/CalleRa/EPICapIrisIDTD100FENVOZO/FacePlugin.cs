@@ -27,7 +27,7 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
         #region Private variables
 
         private EPIDebugLog Log;
-        private IEPILicense License;
+        private IEPILicenseDisp License;
         private IEPIFaceCamSettings Settings;
         private Device Device;
         private IEPICaptureCallback CaptureCallback;
@@ -156,7 +156,7 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
 
         void Device_Error(string stError)
         {
-            CaptureEventUtils.LogEPIEvent(EPIEventType.EPICaptureEvent_TypeAltText, this, stError,
+            CaptureEventUtils.LogEPIEvent(EPIEventType.etError, this, stError,
                 CaptureCallback, Log);
         }
 
@@ -481,14 +481,14 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
             // Any other request returns null.
             switch (aboutWhat)
             {
-                case EPICapAbout.EPICAPABOUT_DRIVER_FILE_NAME:
+                case EPICapAbout.optEPICapAboutFilename:
                     result = Assembly.GetExecutingAssembly().Location;
                     result = Path.GetFileName(result);
                     break;
-                case EPICapAbout.EPICAPABOUT_DRIVER_VER:
+                case EPICapAbout.optEPICapAboutDriverVersion:
                     result = Assembly.GetExecutingAssembly().GetName().Version.ToString();
                     break;
-                case EPICapAbout.EPICAPABOUT_CAPTURE_DEVICE_VENDOR:
+                case EPICapAbout.optEPICapAboutDriverProvider:
                     result = Properties.Resources.CompanyName;
                     break;
             }
@@ -510,29 +510,35 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
             // Capabilities not listed in either group also report false.
             switch (devCap)
             {
-                case EPIDriverCapabilities.EPIRIVERCAPABILITIES_EYEPOSITION:
-                case EPIDriverCapabilities.EPIRIVERCAPABILITIES_FLOODLIGHTS:
-                case EPIDriverCapabilities.EPIRIVERCAPABILITIES_HUE:
-                case EPIDriverCapabilities.EPIRIVERCAPABILITIES_PERFORMANCE_RATING:
-                case EPIDriverCapabilities.EPIRIVERCAPABILITIES_AUTO_EYE_DETECT:
-                case EPIDriverCapabilities.EPIRIVERCAPABILITIES_AUTO_FOCUS_ADJUSTMENT:
-                case EPIDriverCapabilities.EPIRIVERCAPABILITIES_BRIGHTNESS_ADJUSTMENT:
-                case EPIDriverCapabilities.EPIRIVERCAPABILITIES_COMPRESSION_RATE_INDICATOR:
-                case EPIDriverCapabilities.EPIRIVERCAPABILITIES_CONTRAST_ADJUSTMENT:
-                case EPIDriverCapabilities.EPIRIVERCAPABILITIES_CROPPING_FRAMES:
-                case EPIDriverCapabilities.EPIRIVERCAPABILITIES_EYE_DISTANCE_MASUREMENT:
-                case EPIDriverCapabilities.EPIRIVERCAPABILITIES_EYE_FOCUS_CALIBRATION:
-                case EPIDriverCapabilities.EPIRIVERCAPABILITIES_FLASH_SETTING:
-                case EPIDriverCapabilities.EPIRIVERCAPABILITIES_FRAME_RATE_CONTROL:
-                case EPIDriverCapabilities.EPIRIVERCAPABILITIES_SATURATION:
-                case EPIDriverCapabilities.EPIRIVERCAPABILITIES_SHUTTER_SPEED_CONTROL:
-                case EPIDriverCapabilities.EPIRIVERCAPABILITIES_ZOOM_CONTROL:
+                case EPIDriverCapabilities.optEPICaptSelectMultipleDevices:
+                case EPIDriverCapabilities.optEPICaptDevicePan:
+                case EPIDriverCapabilities.optEPICaptDeviceTilt:
+                case EPIDriverCapabilities.optEPICaptDeviceZoom:
+                case EPIDriverCapabilities.optEPICaptFloodLight:
+                case EPIDriverCapabilities.optEPICaptFlash:
+                case EPIDriverCapabilities.optEPICaptFocusAutomatic:
+                case EPIDriverCapabilities.optEPICaptFocusManual:
+                case EPIDriverCapabilities.optEPICaptCropImage:
+                case EPIDriverCapabilities.optEPICaptAdjustBrightness:
+                case EPIDriverCapabilities.optEPICaptAdjustContrast:
+                case EPIDriverCapabilities.optEPICaptAdjustHue:
+                case EPIDriverCapabilities.optEPICaptAdjustSaturation:
+                case EPIDriverCapabilities.optEPICaptControlIris:
+                case EPIDriverCapabilities.optEPICaptClear:
+                case EPIDriverCapabilities.optEPICaptFreeze:
+                case EPIDriverCapabilities.optEPICaptModeModal:
+                case EPIDriverCapabilities.optEPICaptModeAsync:
+                case EPIDriverCapabilities.optEPICaptPlay:
+                case EPIDriverCapabilities.optEPICaptPause:
+                case EPIDriverCapabilities.optEPICaptCropAspectRatio:
+                case EPIDriverCapabilities.optEPICaptWinAspectRatio:
+                case EPIDriverCapabilities.optEPICaptGetCaptureEvents:
                     return false;
 
-                case EPIDriverCapabilities.EPIRIVERCAPABILITIES_ANGLE:
-                case EPIDriverCapabilities.EPIRIVERCAPABILITIES_STANDBY:
-                case EPIDriverCapabilities.EPIRIVERCAPABILITIES_FACIAL_FEATURES:
-                case EPIDriverCapabilities.EPIRIVERCAPABILITIES_IRIS_FEATURES:
+                case EPIDriverCapabilities.optEPICaptModeLive:
+                case EPIDriverCapabilities.optEPICaptConfigureUI:
+                case EPIDriverCapabilities.optEPICaptDriverExtraData:
+                case EPIDriverCapabilities.optEPICaptGetDeviceInfo:
                     return true;
             }
             return false;

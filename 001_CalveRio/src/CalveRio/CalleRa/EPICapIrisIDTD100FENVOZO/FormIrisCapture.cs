@@ -327,17 +327,17 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
 			Color clrBack;
 			switch (IrisIDSupport.IDataSDK.ICamIrisUtils.GetQualityRange(nQuality))
 			{
-			case ICamIrisUtils.QualityRange.good:
+			case ICamIrisUtils.QualityRange.Good:
 				st = Properties.Resources.QualityGood;
 				clrText = Color.Black;
 				clrBack = Color.FromArgb(0, 235, 0);
 				break;
-			case ICamIrisUtils.QualityRange.marginal:
+			case ICamIrisUtils.QualityRange.Marginal:
 				st = Properties.Resources.QualityMarginal;
 				clrText = Color.Black;
 				clrBack = Color.FromArgb(235, 235, 0);
 				break;
-			case ICamIrisUtils.QualityRange.poor:
+			case ICamIrisUtils.QualityRange.Poor:
 				st = Properties.Resources.QualityPoor;
 				clrText = Color.White;
 				clrBack = Color.FromArgb(205, 0, 0);

@@ -25,7 +25,7 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
         enum CaptureMode { none=0, live=1, dialog=2 }
 
         private EPIDebugLog Log;
-        private IEPILicense License;
+        private IEPILicenseDisp License;
         private IEPIIrisSettings Settings;
         private Device Device;
         private IEPICaptureCallback CaptureCallback;
@@ -87,7 +87,7 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
         {
             if (License == null)
             {
-                License = new CALLERA.EPILicense();
+                License = new CALLERA.EPILicenseClass();
             }
 
             // make sure this matches your shortname and package code
@@ -454,6 +454,7 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
             // A fresh set replaces any earlier one and is handed to Device, so earlier captures
             // are dropped on each InitDevice.
             Irises = new IrisInfoSet();
+            Irises.Initialize(Settings.WhichEyes);
 
             Device.Log = Log;
             Device.Irises = Irises;
@@ -508,15 +509,15 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
             string ret = null;
             switch (aboutWhat)
             {
-                case EPICapAbout.EPICAPUI_FILENAME:
+                case EPICapAbout.optEPICapAboutFilename:
                     ret = System.Reflection.Assembly.GetExecutingAssembly().Location;
                     ret = Path.GetFileName(ret);
                     break;
-                case EPICapAbout.EPICAPUI_VERSION:
+                case EPICapAbout.optEPICapAboutDriverVersion:
                     ret = System.Reflection.Assembly.GetExecutingAssembly().
                         GetName().Version.ToString();
                     break;
-                case EPICapAbout.EPICAPUI_COMPANY:
+                case EPICapAbout.optEPICapAboutDriverProvider:
                     ret = Resources.CompanyName;
                     break;
             }
@@ -544,37 +545,37 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
         {
             switch (devCap)
             {
-                case EPIDriverCapabilities.EPICAPTURE_FINGERPRINT_IMAGE:
-                case EPIDriverCapabilities.EPICAPTURE_COLOR_IMAGE:
-                case EPIDriverCapabilities.EPICAPTURE_RED_IMAGE:
-                case EPIDriverCapabilities.EPICAPTURE_GREEN_IMAGE:
-                case EPIDriverCapabilities.EPICAPTURE_BLUE_IMAGE:
-                case EPIDriverCapabilities.EPICAPTURE_BLACK_IMAGE:
-                case EPIDriverCapabilities.EPICAPTURE_WHITE_IMAGE:
-                case EPIDriverCapabilities.EPICAPTURE_AUTO_FINGER_DETECT:
-                case EPIDriverCapabilities.EPICAPTURE_SECOND_DEVICE_FORMAT:
-                case EPIDriverCapabilities.EPICAPTURE_FLOODLIGHTS:
-                case EPIDriverCapabilities.EPICAPTURE_CAMERA_FOCUS:
-                case EPIDriverCapabilities.EPICAPTURE_CAMERA_ZOOM:
-                case EPIDriverCapabilities.EPICAPTURE_CAMERA_PAN:
-                case EPIDriverCapabilities.EPICAPTURE_CAMERA_TILT:
-                case EPIDriverCapabilities.EPICAPTURE_CAMERA_ADVANCED_TILT:
-                case EPIDriverCapabilities.EPICAPTURE_AUTOSNAP:
-                case EPIDriverCapabilities.EPICAPTURE_CAMERA_AUTO_FOCUS:
-                case EPIDriverCapabilities.EPICAPTURE_SNAP_INDICATION:
-                case EPIDriverCapabilities.EPICAPTURE_CROPPING_WINDOW:
-                case EPIDriverCapabilities.EPICAPTURE_CAMERA_USE_FLASH:
-                case EPIDriverCapabilities.EPICAPTURE_GENERAL_CAMERA_ADJUST:
-                case EPIDriverCapabilities.EPICAPTURE_IRIS_360:
+                case EPIDriverCapabilities.optEPICaptSelectMultipleDevices:
+                case EPIDriverCapabilities.optEPICaptDevicePan:
+                case EPIDriverCapabilities.optEPICaptDeviceTilt:
+                case EPIDriverCapabilities.optEPICaptDeviceZoom:
+                case EPIDriverCapabilities.optEPICaptFloodLight:
+                case EPIDriverCapabilities.optEPICaptFlash:
+                case EPIDriverCapabilities.optEPICaptFocusAutomatic:
+                case EPIDriverCapabilities.optEPICaptFocusManual:
+                case EPIDriverCapabilities.optEPICaptCropImage:
+                case EPIDriverCapabilities.optEPICaptAdjustBrightness:
+                case EPIDriverCapabilities.optEPICaptAdjustContrast:
+                case EPIDriverCapabilities.optEPICaptAdjustHue:
+                case EPIDriverCapabilities.optEPICaptAdjustSaturation:
+                case EPIDriverCapabilities.optEPICaptControlIris:
+                case EPIDriverCapabilities.optEPICaptClear:
+                case EPIDriverCapabilities.optEPICaptFreeze:
+                case EPIDriverCapabilities.optEPICaptModeAsync:
+                case EPIDriverCapabilities.optEPICaptPlay:
+                case EPIDriverCapabilities.optEPICaptPause:
+                case EPIDriverCapabilities.optEPICaptCropAspectRatio:
+                case EPIDriverCapabilities.optEPICaptWinAspectRatio:
+                case EPIDriverCapabilities.optEPICaptGetCaptureEvents:
                     // These capabilities are reported as unsupported. Most of the matching camera
                     // methods throw NotImplementedException.
                     return false;
 
-                case EPIDriverCapabilities.EPICAPTURE_ROLLED_FORMAT_IMAGE:
-                case EPIDriverCapabilities.EPICAPTURE_IRIS_IMAGE:
-                case EPIDriverCapabilities.EPICAPTURE_IMAGE_ANGLE_LASER:
-                case EPIDriverCapabilities.EPICAPTURE_GENERAL_IMAGE_CAPTURE:
-                case EPIDriverCapabilities.EPICAPTURE_PALM_IMAGE:
+                case EPIDriverCapabilities.optEPICaptModeLive:
+                case EPIDriverCapabilities.optEPICaptModeModal:
+                case EPIDriverCapabilities.optEPICaptConfigureUI:
+                case EPIDriverCapabilities.optEPICaptDriverExtraData:
+                case EPIDriverCapabilities.optEPICaptGetDeviceInfo:
                     // Only these capabilities are reported as supported. Any value not listed
                     // falls through to false.
                     return true;
@@ -590,12 +591,12 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
 
         void Device_Error(string stError)
         {
-            // Device errors reach the host as Failure events only in live mode. In dialog or
+            // Device errors reach the host as error events only in live mode. In dialog or
             // no-preview use, the error is expected to reach the caller some other way.
             if (CurrentMode == CaptureMode.live)
             {
                 // note: CaptureCallback can be null, but CaptureUtils checks for this
-                CaptureEventUtils.LogEPIEvent(EPIEventType.Failure, this, stError,
+                CaptureEventUtils.LogEPIEvent(EPIEventType.etError, this, stError,
                     CaptureCallback, Log);
             }
         }
