@@ -435,9 +435,12 @@ namespace CalveRio.Tests
 			string stKey = UserKey + "Debug";
 			TextWriter console = Console.Out;
 			StringWriter output = new StringWriter();
+			string stHome = Environment.GetEnvironmentVariable("HOME");
+			string stFolder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
 			try
 			{
 				Console.SetOut(output);
+				Environment.SetEnvironmentVariable("HOME", stFolder);
 				new EPIDebugLog(stFlag).Write("off");
 				Registry.SetValue(@"HKEY_CURRENT_USER\" + stKey, stFlag, 0);
 				Registry.SetValue(@"HKEY_LOCAL_MACHINE\" + stKey, stFlag, 1);
@@ -446,12 +449,15 @@ namespace CalveRio.Tests
 			finally
 			{
 				Console.SetOut(console);
+				Environment.SetEnvironmentVariable("HOME", stHome);
 				using (RegistryKey key = Registry.CurrentUser.OpenSubKey(stKey, true))
 					key.DeleteValue(stFlag);
 				using (RegistryKey key = Registry.LocalMachine.OpenSubKey(stKey, true))
 					key.DeleteValue(stFlag);
 			}
 			Assert.Equal("on 2" + Environment.NewLine, output.ToString());
+			Assert.Equal("on 2" + Environment.NewLine, File.ReadAllText(Path.Combine(stFolder, "EPITraceLog.txt")));
+			Directory.Delete(stFolder, true);
 		}
 	}
 }
