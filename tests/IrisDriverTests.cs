@@ -271,6 +271,8 @@ namespace CalveRio.Tests
 				EPIDeviceInfo info = plugin.DeviceInfo;
 				Assert.Equal(new[] { "Iris ID, Inc.", "iCAM TD100", "TD100-SIM-0001", "1.0.0.0", "1.00" },
 					new[] { info.Manufacturer, info.Model, info.SerialNumber, info.SoftwareVersion, info.FirmwareVersion });
+				Get<Device>(plugin, "Device").InitIrisDevice(Get<IEPIIrisSettings>(plugin, "Settings"));	// the open camera is reused
+				Assert.Equal("TD100-SIM-0001", plugin.DeviceInfo.SerialNumber);
 				plugin.CloseDevice(0);
 				Assert.Equal(IntPtr.Zero, Get<IntPtr>(plugin, "CaptureHwnd"));
 				Assert.Throws<ICamIrisException>(() => ICamTD100Control.SetLive(true));

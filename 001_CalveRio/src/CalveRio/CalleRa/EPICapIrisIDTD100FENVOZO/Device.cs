@@ -57,6 +57,7 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
         private bool m_fCaptureRunning;
         private bool m_fCaptureOK;
         private string m_stError;
+        private string m_stDeviceID; //< Device ID returned when the device was opened
         private object m_oImageCaptureRightIrisOrFace; //< Right eye or face image; raw bits or image (type dependent on use)
         private object m_oImageCaptureLeftIris; //< Left eye image raw bits
 
@@ -382,6 +383,9 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
                 this.m_oImageCaptureRightIrisOrFace = null;
                 // Face mode is already live from InitFaceDevice, so pressing the button only takes
                 // the shot. A zero timeout means the 10 second default.
+                this.m_fCaptureOK = false;
+                this.m_stError = null;
+                this.m_fCaptureRunning = true;
                 this.TriggerFaceCapture();
                 this.WaitCaptureComplete(0);
 
@@ -491,6 +495,7 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
 
                     // Connect to the device
                     stID = TD100SDK.ICamTD100Control.Open();
+                    this.m_stDeviceID = stID;
                     this.m_fConnected = true;
 
                     // Resetting the last prompt on each new connection lets the first positioning
@@ -505,6 +510,14 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
             }
             catch (Exception ex)
             {
+                if (!this.m_fConnected)
+                {
+                    TD100SDK.ICamTD100Control.GetStatus -= new TD100SDK.ICamTD100Control.GetStatusHandler(ICamTD100Control_GetStatus);
+                    TD100SDK.ICamTD100Control.GetLiveIrisInfo -= new TD100SDK.ICamTD100Control.GetLiveIrisInfoHandler(ICamTD100Control_GetLiveIrisInfo);
+                    TD100SDK.ICamTD100Control.GetLiveImage -= new TD100SDK.ICamTD100Control.GetLiveImageHandler(ICamTD100Control_GetLiveImage);
+                    TD100SDK.ICamTD100Control.GetIrisImage -= new TD100SDK.ICamTD100Control.GetIrisImageHandler(ICamTD100Control_GetIrisImage);
+                    TD100SDK.ICamTD100Control.GetFaceImage -= new TD100SDK.ICamTD100Control.GetFaceImageHandler(ICamTD100Control_GetFaceImage);
+                }
                 Log.Write("TD100: ConnectDevice: EXCEPTION");
                 Log.Write(ex);
                 ErrorUtils.ThrowWrapMessage(Properties.Resources.ErrConnectDevice, ex);
@@ -522,10 +535,10 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
                 string stFirmwareSW = null;
                 stDevSW = TD100SDK.ICamTD100Control.GetVersion(VersionType.TD100_DLL);
                 stFirmwareSW = TD100SDK.ICamTD100Control.GetVersion(VersionType.TD100_FIRMWARE);
-                // On a reused connection stID stays null, so the stored device ID is null after
-                // every Init call except the one that opened the device.
+                // The device ID saved when the device was opened is reused, so it stays set on a
+                // reused connection.
                 this.DeviceInfo = new DeviceInfoWrapper();
-                this.DeviceInfo.SetDeviceInfo("Iris ID, Inc.", "iCAM TD100", stID, stDevSW,
+                this.DeviceInfo.SetDeviceInfo("Iris ID, Inc.", "iCAM TD100", this.m_stDeviceID, stDevSW,
                     stFirmwareSW, null);
             }
             catch
@@ -545,19 +558,24 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
             {
                 Log.Write("TD100: DisconnectDevice: Disconnecting");
                 // The flag is cleared before the SDK calls, so if SetLive or Close throws, the
-                // device is still treated as disconnected and the handlers stay attached.
+                // device is still treated as disconnected and the handlers are still released.
                 this.m_fConnected = false;
 
-                // Disable live mode, close device, release resources
-                TD100SDK.ICamTD100Control.SetLive(false);
-                TD100SDK.ICamTD100Control.Close();
-
-                // Release callback handlers
-                TD100SDK.ICamTD100Control.GetStatus -= new TD100SDK.ICamTD100Control.GetStatusHandler(ICamTD100Control_GetStatus);
-                TD100SDK.ICamTD100Control.GetLiveIrisInfo -= new TD100SDK.ICamTD100Control.GetLiveIrisInfoHandler(ICamTD100Control_GetLiveIrisInfo);
-                TD100SDK.ICamTD100Control.GetLiveImage -= new TD100SDK.ICamTD100Control.GetLiveImageHandler(ICamTD100Control_GetLiveImage);
-                TD100SDK.ICamTD100Control.GetIrisImage -= new TD100SDK.ICamTD100Control.GetIrisImageHandler(ICamTD100Control_GetIrisImage);
-                TD100SDK.ICamTD100Control.GetFaceImage -= new TD100SDK.ICamTD100Control.GetFaceImageHandler(ICamTD100Control_GetFaceImage);
+                try
+                {
+                    // Disable live mode, close device, release resources
+                    TD100SDK.ICamTD100Control.SetLive(false);
+                    TD100SDK.ICamTD100Control.Close();
+                }
+                finally
+                {
+                    // Release callback handlers
+                    TD100SDK.ICamTD100Control.GetStatus -= new TD100SDK.ICamTD100Control.GetStatusHandler(ICamTD100Control_GetStatus);
+                    TD100SDK.ICamTD100Control.GetLiveIrisInfo -= new TD100SDK.ICamTD100Control.GetLiveIrisInfoHandler(ICamTD100Control_GetLiveIrisInfo);
+                    TD100SDK.ICamTD100Control.GetLiveImage -= new TD100SDK.ICamTD100Control.GetLiveImageHandler(ICamTD100Control_GetLiveImage);
+                    TD100SDK.ICamTD100Control.GetIrisImage -= new TD100SDK.ICamTD100Control.GetIrisImageHandler(ICamTD100Control_GetIrisImage);
+                    TD100SDK.ICamTD100Control.GetFaceImage -= new TD100SDK.ICamTD100Control.GetFaceImageHandler(ICamTD100Control_GetFaceImage);
+                }
             }
         }
 
