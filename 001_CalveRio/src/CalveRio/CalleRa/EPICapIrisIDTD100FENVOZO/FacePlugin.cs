@@ -376,6 +376,7 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
                 dlg.Text = stCaption;
             }
             DialogResult result = dlg.ShowDialog();
+            dlg.Dispose();
             if (result == DialogResult.OK)
             {
                 // Settings are saved only on OK; they are not sent on to an already open device
