@@ -304,6 +304,7 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
                 form.Text = stCaption;
             }
             DialogResult result = form.ShowDialog();
+            form.Dispose();
             if (result == DialogResult.OK)
             {
                 Settings.Save(ShortName);
