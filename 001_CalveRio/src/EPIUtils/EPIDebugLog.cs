@@ -53,13 +53,13 @@ namespace EPIUtils
             return (val != 0);
         }
 
-        [DllImport("shell32.dll")]
+        [DllImport("shell32.dll", CharSet = CharSet.Unicode)]
         static extern uint SHGetFolderPathW(
             uint hwnd, // hwndOwner
             int csidl, // CSIDL designation if this is a special folder (CSIDL_COMMON_DOCUMENTS, 46)
             uint hToken, // access token, not used here
             uint dwFlags, // not used here
-            [MarshalAs(UnmanagedType.LPWStr)] string pszPath); // actual path return arg
+            [MarshalAs(UnmanagedType.LPWStr)] System.Text.StringBuilder pszPath); // actual path return arg
 
         const int CSIDL_COMMON_DOCUMENTS = 46;
         const int cchMaxPath = 260;
@@ -74,10 +74,11 @@ namespace EPIUtils
                 if (gaerror != null)
                 {
                     // build the name of the file to save log output
-                    string stFileName = new string('\0', cchMaxPath);
-                    // The path is written straight into the buffer of the string passed in, which
-                    // is why it is pre-filled with 260 null characters, the usual MAX_PATH.
-                    SHGetFolderPathW(0, CSIDL_COMMON_DOCUMENTS, 0, 0, stFileName);
+                    System.Text.StringBuilder sbPath = new System.Text.StringBuilder(cchMaxPath);
+                    // The path is written into the buffer passed in, which is why it has a
+                    // capacity of 260 characters, the usual MAX_PATH.
+                    SHGetFolderPathW(0, CSIDL_COMMON_DOCUMENTS, 0, 0, sbPath);
+                    string stFileName = sbPath.ToString();
                     // Trimming removes the unused part of the buffer so Path.Combine gets a clean
                     // folder path.
                     stFileName = stFileName.Trim('\0');
