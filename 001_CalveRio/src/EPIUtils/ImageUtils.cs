@@ -27,7 +27,7 @@ namespace EPIUtils
         istm = new System.IO.MemoryStream();
         //Save image as a BMP for simplicity's sake.
         image.Save(istm, System.Drawing.Imaging.ImageFormat.Bmp);
-        byte[] b = istm.GetBuffer();
+        byte[] b = istm.ToArray();
         gaimage = LoadGAImageFromMemory(b, CALLERA.ImageFormat.fmtBMP);
         }
       finally
@@ -181,13 +181,13 @@ namespace EPIUtils
         }
       else
         fHeightNeg = false;
-      if ((sizeRatio.Width * size.Height) >
-        (size.Width * sizeRatio.Height))
+      if (((long)sizeRatio.Width * (long)size.Height) >
+        ((long)size.Width * (long)sizeRatio.Height))
         size.Height = MulDiv(size.Width,
           sizeRatio.Height,
           sizeRatio.Width);
       else
-        size.Width = (sizeRatio.Width * size.Height) / sizeRatio.Height;
+        size.Width = (int)(((long)sizeRatio.Width * (long)size.Height) / sizeRatio.Height);
       if (fWidthNeg)
         size.Width = -size.Width;
       if (fHeightNeg)
