@@ -34,6 +34,8 @@ namespace CalveRio.Tests
 		[InlineData(@"file.txt", false)]
 		[InlineData(@"/tmp/dir/file", false)]
 		[InlineData(@"/tmp/dir/.txt", false)]
+		[InlineData(@"/", false)]	// a root has no directory name
+		[InlineData("/tmp/di\0r/file.txt", false)]
 		public void IsValidFullPathNeedsDirectoryNameAndExtension(string path, bool expected)
 		{
 			Assert.Equal(expected, Utils.IsValidFullPath(path));
@@ -95,6 +97,7 @@ namespace CalveRio.Tests
 			Assert.Equal("CalveRio Systems, Inc.", Utils.GetAssemblyCompany(assembly));
 			Assert.Equal("CalveRio.Tests", Utils.GetAssemblyTitle(assembly));
 			Assert.Equal("", Utils.GetAssemblyTrademark(assembly));
+			Assert.Equal("1.0.0.0", Utils.GetAssemblyVersion(assembly));
 			Assert.Equal("", Utils.GetAssemblyTitle(null));
 		}
 

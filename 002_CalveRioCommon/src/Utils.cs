@@ -293,6 +293,14 @@ namespace CalveRio.Common
 					AssemblyVersionAttribute ava = (AssemblyVersionAttribute)attr[0];
 					result = ava.Version;
 				}
+				else
+				{
+					Version version = targetAssembly.GetName().Version;
+					if (IsNotNullObject(version))
+					{
+						result = version.ToString();
+					}
+				}
 			}
 
 			return result;
@@ -304,7 +312,7 @@ namespace CalveRio.Common
 		/// <returns>true if the path has a directory component, false otherwise</returns>
 		public static bool HasDirectoryComponent(string path)
 		{
-			return (Path.GetDirectoryName(path).Length > 0);
+			return IsNotNullOrEmpty(Path.GetDirectoryName(path));
 		}
 
 		/// <summary>
@@ -332,7 +340,16 @@ namespace CalveRio.Common
 		/// <returns>true if the path is valid, false otherwise</returns>
 		public static bool HasValidDirectoryChars(string path)
 		{
-			return (Path.GetDirectoryName(path).IndexOfAny(Path.GetInvalidPathChars()) == -1);
+			string directory;
+			try
+			{
+				directory = Path.GetDirectoryName(path);
+			}
+			catch (ArgumentException)
+			{
+				return false;
+			}
+			return (IsNullObject(directory) || directory.IndexOfAny(Path.GetInvalidPathChars()) == -1);
 		}
 
 		/// <summary>
@@ -342,7 +359,16 @@ namespace CalveRio.Common
 		/// <returns>true if path is valid, false otherwise</returns>
 		public static bool HasValidFileNameChars(string path)
 		{
-			return (Path.GetFileName(path).IndexOfAny(Path.GetInvalidFileNameChars()) == -1);
+			string fileName;
+			try
+			{
+				fileName = Path.GetFileName(path);
+			}
+			catch (ArgumentException)
+			{
+				return false;
+			}
+			return (fileName.IndexOfAny(Path.GetInvalidFileNameChars()) == -1);
 		}
 
 		/// <summary>
