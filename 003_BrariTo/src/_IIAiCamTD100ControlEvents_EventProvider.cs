@@ -514,11 +514,32 @@ namespace BrariTo
         }
 
         /// <summary>
-        /// Only suppresses finalization. Connections and the connection point are released solely
-        /// by the remove_ methods, when the last listed helper is removed.
+        /// Unadvises every listed helper, releases the connection point and suppresses finalization.
+        /// The remove_ methods also release the point when the last listed helper is removed.
         /// </summary>
         public void Dispose()
         {
+            global::System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    if (this.m_aEventSinkHelpers != null)
+                    {
+                        foreach (_IIAiCamTD100ControlEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                        {
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                    }
+                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                global::System.Threading.Monitor.Exit(this);
+            }
             global::System.GC.SuppressFinalize(this);
         }
     }
