@@ -19,6 +19,10 @@ namespace CALLERA {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void Encode([In, MarshalAs(UnmanagedType.Interface)] EPIEncodingInfo pEncodingInfo, [In, Optional] int hdcPrinter);
         [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void StopEncodingJob();
+        [DispId(0x60010004)] public virtual extern encDeviceType DeviceType { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x60010005)] public virtual extern encCallSync CallSync { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x60010006)] public virtual extern int EncodingFlow { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x60010007)] public virtual extern string Name { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern bool HasSetupUISupport();
         [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void AboutUI();
         [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] public virtual extern string GetPreEncodedSerialNumber();

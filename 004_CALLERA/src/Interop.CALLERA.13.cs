@@ -34,6 +34,14 @@ public interface IEPIEncoder
     void Encode([MarshalAs(UnmanagedType.Interface), In] EPIEncodingInfo pEncodingInfo, [Optional, In] int hdcPrinter);
     [MethodImpl(MethodImplOptions.InternalCall)]
     void StopEncodingJob();
+    [DispId(0x60010004)]
+    encDeviceType DeviceType { [MethodImpl(MethodImplOptions.InternalCall)]get; }
+    [DispId(0x60010005)]
+    encCallSync CallSync { [MethodImpl(MethodImplOptions.InternalCall)]get; }
+    [DispId(0x60010006)]
+    int EncodingFlow { [MethodImpl(MethodImplOptions.InternalCall)]get; }
+    [DispId(0x60010007)]
+    string Name { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)]get; }
     [MethodImpl(MethodImplOptions.InternalCall)]
     bool HasSetupUISupport();
     [MethodImpl(MethodImplOptions.InternalCall)]

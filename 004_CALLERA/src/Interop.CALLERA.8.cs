@@ -141,6 +141,14 @@ namespace CALLERA {
 		public virtual extern void Encode([In, MarshalAs(UnmanagedType.Interface)] EPIEncodingInfo pEncodingInfo, [Optional, In] int hdcPrinter);
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void StopEncodingJob();
+		[DispId(0x60010004)]
+		public virtual extern encDeviceType DeviceType { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		[DispId(0x60010005)]
+		public virtual extern encCallSync CallSync { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		[DispId(0x60010006)]
+		public virtual extern int EncodingFlow { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		[DispId(0x60010007)]
+		public virtual extern string Name { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool HasSetupUISupport();
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -172,6 +180,14 @@ namespace CALLERA {
 		public virtual extern void Encode([In, MarshalAs(UnmanagedType.Interface)] EPIEncodingInfo pEncodingInfo, [Optional, In] int hdcPrinter);
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void StopEncodingJob();
+		[DispId(0x60010004)]
+		public virtual extern encDeviceType DeviceType { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		[DispId(0x60010005)]
+		public virtual extern encCallSync CallSync { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		[DispId(0x60010006)]
+		public virtual extern int EncodingFlow { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		[DispId(0x60010007)]
+		public virtual extern string Name { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool HasSetupUISupport();
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -33,6 +33,18 @@ namespace CALLERA
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void StopEncodingJob();
         
+        [DispIdAttribute(0x60010004)]
+        public virtual extern encDeviceType DeviceType { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        
+        [DispIdAttribute(0x60010005)]
+        public virtual extern encCallSync CallSync { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        
+        [DispIdAttribute(0x60010006)]
+        public virtual extern int EncodingFlow { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        
+        [DispIdAttribute(0x60010007)]
+        public virtual extern string Name { [MethodImplAttribute(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern bool HasSetupUISupport();
         
