@@ -150,6 +150,6 @@ namespace CALLERA
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(11)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		GAField Clone();
+		IGAFieldSet Clone();
 	}
 }

@@ -256,12 +256,12 @@ namespace CALLERA {
         [System.Runtime.InteropServices.DispId(10)]
         public virtual extern void RemoveAll();
         /// <summary>
-        /// The returned object is typed as GAField, while IGAFieldSet.Clone returns IGAFieldSet.
+        /// The copied field set, typed as IGAFieldSet like the IGAFieldSet.Clone below.
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(11)]
-        public virtual extern GAField Clone();
+        public virtual extern IGAFieldSet Clone();
         /// <summary>
         /// Explicit interface member without PreserveSig, reachable only through an IGAFieldSet
         /// reference. Failures here throw.
@@ -317,7 +317,7 @@ namespace CALLERA {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern void IGAFieldSet.RemoveAll();
         /// <summary>
-        /// Returns IGAFieldSet, unlike the public Clone, which returns GAField.
+        /// Reachable only through an IGAFieldSet cast. Failures throw.
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
