@@ -1085,12 +1085,26 @@ namespace CALLERA
         }
         
         /// <summary>
-        /// Dispose calls Finalize directly, then GC.SuppressFinalize so the collector does not run
-        /// the finalizer again for this object.
+        /// Unadvises every listed helper, releases the connection point and suppresses finalization.
         /// </summary>
         public void Dispose()
         {
-            typeof(object).GetMethod("Finalize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    if (this.m_aEventSinkHelpers != null)
+                    {
+                        foreach (_DEPILayoutDesignEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                        {
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                    }
+                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             global::System.GC.SuppressFinalize(this);
         }
     }

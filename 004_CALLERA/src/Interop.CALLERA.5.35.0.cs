@@ -233,9 +233,23 @@ namespace CALLERA {
         }
         
         public void Dispose() {
-            // Finalize is looked up on object but invoked on this instance, and MethodInfo.Invoke
-            // dispatches virtual methods to the most derived override.
-            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            // Unadvises every listed helper and releases the connection point.
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_ConnectionPoint != null) {
+                    if (m_aEventSinkHelpers != null) {
+                        foreach (_DEPILayoutToolbarEvents_SinkHelper helper in m_aEventSinkHelpers) {
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
             // This prevents the garbage collector from finalizing the instance again after
             // Dispose.
             System.GC.SuppressFinalize(this);

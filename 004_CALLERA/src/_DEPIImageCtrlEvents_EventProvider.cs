@@ -314,11 +314,25 @@ namespace CALLERA {
         }
 
         /// <summary>
-        /// Runs the finalization logic directly and then suppresses finalization, so that logic
-        /// does not run a second time when the object is collected.
+        /// Unadvises every listed helper, releases the connection point and suppresses finalization.
         /// </summary>
         public void Dispose() {
-            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (this.m_ConnectionPoint != null) {
+                    if (this.m_aEventSinkHelpers != null) {
+                        foreach (CALLERA._DEPIImageCtrlEvents_SinkHelper helper in this.m_aEventSinkHelpers) {
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }

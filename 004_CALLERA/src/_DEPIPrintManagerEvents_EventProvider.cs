@@ -800,13 +800,25 @@ namespace CALLERA {
         }
         
         /// <summary>
-        /// Runs this object's finalization logic when the caller disposes, rather than waiting for
-        /// garbage collection.
+        /// Unadvises every listed helper, releases the connection point and suppresses finalization.
         /// </summary>
         public void Dispose() {
-            // Runs before SuppressFinalize, so the cleanup has already happened when the runtime
-            // stops tracking this object for finalization.
-            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (this.m_ConnectionPoint != null) {
+                    if (this.m_aEventSinkHelpers != null) {
+                        foreach (_DEPIPrintManagerEvents_SinkHelper helper in this.m_aEventSinkHelpers) {
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
             // Cancels the finalizer so that it's not called twice
             System.GC.SuppressFinalize(this);
         }
