@@ -13,7 +13,7 @@ namespace BrariTo
     /// interface is generated. ComSourceInterfaces names the event interface; each name is ended by
     /// a null character, and the second null ends the list.
     /// </summary>
-    [global::System.Runtime.InteropServices.Guid("3924552B-1E57-44BD-AFF0-B30CEC361DF5"), global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.ClassInterface((short)0), global::System.Runtime.InteropServices.ComSourceInterfaces("BrariTo._IIAiCamTD100ControlEvents\0\0"), global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.Guid("3924552B-1E57-44BD-AFF0-B30CEC361DF5"), global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None), global::System.Runtime.InteropServices.ComSourceInterfaces("BrariTo._IIAiCamTD100ControlEvents\0\0"), global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class IAiCamTD100ControlClass : IIAiCamTD100Control, IAiCamTD100Control, _IIAiCamTD100ControlEvents_Event
     {
         /// <summary>

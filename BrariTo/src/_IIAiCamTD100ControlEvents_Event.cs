@@ -4,7 +4,7 @@
  */
 namespace BrariTo
 {
-    [global::System.Runtime.InteropServices.ComEventInterface(typeof(_IIAiCamTD100ControlEvents), typeof(_IIAiCamTD100ControlEvents_EventProvider)), global::System.Runtime.InteropServices.ComVisible(false), global::System.Runtime.InteropServices.TypeLibType((short)16)]
+    [global::System.Runtime.InteropServices.ComEventInterface(typeof(_IIAiCamTD100ControlEvents), typeof(_IIAiCamTD100ControlEvents_EventProvider)), global::System.Runtime.InteropServices.ComVisible(false), global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface _IIAiCamTD100ControlEvents_Event
     {
         void add_OnGetStatus(_IIAiCamTD100ControlEvents_OnGetStatusEventHandler value);

@@ -8,7 +8,7 @@ namespace CALLERA {
     /// must match the type library.
     /// </summary>
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [GuidAttribute("A592BD59-1086-4C28-88E4-B1276ECF838F")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class EPIWintabCapClass : IEPICaptureDriver, EPIWintabCap {
@@ -169,7 +169,7 @@ namespace CALLERA {
     /// implement IEPICaptureDriver. A change to the driver interface must be made in both classes.
     /// </summary>
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [GuidAttribute("141D6968-9095-47BC-A704-974422A18EDF")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class EPIVirtualCaptureClass : IEPICaptureDriver, EPIVirtualCapture {
@@ -334,7 +334,7 @@ namespace CALLERA {
     /// AddFacialImageRecordData.
     /// </summary>
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [GuidAttribute("5E0B5373-65A4-4788-B028-3FA7E89C70E6")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class FaceImageDataClass : IEPIBDIFFaceImageData, FaceImageData, IEPIBioInterchange {
@@ -351,7 +351,7 @@ namespace CALLERA {
     }
     
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [GuidAttribute("091A1D70-DC89-49F5-A3E8-4564DB6C8237")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class FacialRecordClass : IEPIFacialRecord, FacialRecord {

@@ -5,11 +5,11 @@ namespace CALLERA
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// COM interop declaration; InterfaceType(1) is InterfaceIsIUnknown, so calls go through the
+    /// COM interop declaration; InterfaceIsIUnknown, so calls go through the
     /// vtable in declaration order. Do not reorder, insert or remove members, or every later call
     /// lands on the wrong native slot.
     /// </summary>
-    [ComImport, Guid("0BE013E5-D1AC-4673-BFFA-E2BD9C6F0142"), TypeLibType(0x100), InterfaceType(1)]
+    [ComImport, Guid("0BE013E5-D1AC-4673-BFFA-E2BD9C6F0142"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IEPICardPositionAdapter2
     {
         /// <summary>
@@ -45,7 +45,7 @@ namespace CALLERA
     /// vtable, so every base member is redeclared with "new" in the same order before the added
     /// method.
     /// </summary>
-    [ComImport, Guid("075E3AD4-0109-4DB8-BA7B-97472E52DD66"), TypeLibType(0x100), InterfaceType(1)]
+    [ComImport, Guid("075E3AD4-0109-4DB8-BA7B-97472E52DD66"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IEPICardPositionAdapter3 : IEPICardPositionAdapter2
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

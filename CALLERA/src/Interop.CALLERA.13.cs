@@ -14,7 +14,7 @@ namespace CALLERA
 /// Interface GUID: {9EA1762F-2B76-47C9-BB77-71EE92043CF8}<p/>
 /// Implements: IEPIEncoder<p/>
 /// </remarks>
-[ComImport, Guid("9EA1762F-2B76-47C9-BB77-71EE92043CF8"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(0x100)]
+[ComImport, Guid("9EA1762F-2B76-47C9-BB77-71EE92043CF8"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 public interface IEPIEncoder
   {
     /// <summary>
@@ -67,7 +67,7 @@ public interface IEPIEncoder
 /// Implements: IEPIEncoderEx<p/>
 /// Extends: IEPIEncoder<p/>
 /// </remarks>
-[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(0x100), Guid("C792084A-303E-4DD1-8761-BABD428C8BCC")]
+[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("C792084A-303E-4DD1-8761-BABD428C8BCC")]
 public interface IEPIEncoderEx : IEPIEncoder
   {
     /// <summary>
@@ -129,7 +129,7 @@ public interface IEPIEncoderEx : IEPIEncoder
 /// Interface GUID: {3DE73572-C49C-4CF9-9E59-F34BCCA886D6}<p/>
 /// Implements: IEPIEncoderMngr<p/>
 /// </remarks>
-[ComImport, Guid("3DE73572-C49C-4CF9-9E59-F34BCCA886D6"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(0x100)]
+[ComImport, Guid("3DE73572-C49C-4CF9-9E59-F34BCCA886D6"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 public interface IEPIEncoderMngr
   {
     /// <summary>
@@ -166,7 +166,7 @@ public interface IEPIEncoderMngr
 /// Interface GUID: {EEED8C6B-8371-4B53-A8D1-21FF309A08CD}<p/>
 /// Implements: IEPIEncodingInfo<p/>
 /// </remarks>
-[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(0x100), Guid("EEED8C6B-8371-4B53-A8D1-21FF309A08CD")]
+[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("EEED8C6B-8371-4B53-A8D1-21FF309A08CD")]
 public interface IEPIEncodingInfo
   {
     /// <summary>
@@ -239,7 +239,7 @@ public interface IEPIEncodingInfo
 /// Interface GUID: {BD012200-D61C-40C0-9254-AD7FC0282B76}<p/>
 /// Implements: IEPIEncodingInfoPlugIns<p/>
 /// </remarks>
-[ComImport, TypeLibType(0x100), Guid("BD012200-D61C-40C0-9254-AD7FC0282B76"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+[ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("BD012200-D61C-40C0-9254-AD7FC0282B76"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 public interface IEPIEncodingInfoPlugIns
   {
     [MethodImpl(MethodImplOptions.InternalCall)]
@@ -305,7 +305,7 @@ public interface IEPIEventList : IEnumerable
 /// Interface GUID: {52F138D5-BBAD-4123-938F-967C47D990E9}<p/>
 /// Implements: IEPIExpression<p/>
 /// </remarks>
-[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("52F138D5-BBAD-4123-938F-967C47D990E9"), TypeLibType(0x100)]
+[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("52F138D5-BBAD-4123-938F-967C47D990E9"), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 public interface IEPIExpression
   {
     /// <summary>
@@ -334,7 +334,7 @@ public interface IEPIExpression
 /// Interface GUID: {410591DD-3D1E-4951-99DB-592B9AF59093}<p/>
 /// Implements: IEPIFIR<p/>
 /// </remarks>
-[ComImport, Guid("410591DD-3D1E-4951-99DB-592B9AF59093"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(0x100)]
+[ComImport, Guid("410591DD-3D1E-4951-99DB-592B9AF59093"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 public interface IEPIFIR
   {
     [MethodImpl(MethodImplOptions.InternalCall)]
@@ -371,7 +371,7 @@ public interface IEPIFIR
 /// Interface GUID: {F6BB3C9B-5DA3-47F7-B16D-0DFB4B387E4B}<p/>
 /// Implements: IEPIFacialRecord<p/>
 /// </remarks>
-[Guid("F6BB3C9B-5DA3-47F7-B16D-0DFB4B387E4B"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(0x100), ComImport]
+[Guid("F6BB3C9B-5DA3-47F7-B16D-0DFB4B387E4B"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), ComImport]
 public interface IEPIFacialRecord
   {
     [MethodImpl(MethodImplOptions.InternalCall)]
@@ -392,7 +392,7 @@ public interface IEPIFacialRecord
 /// Interface GUID: {224C6266-39AC-43E1-B05C-15BB7CF77645}<p/>
 /// Implements: IEPIFingerImageInfo<p/>
 /// </remarks>
-[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(0x100), Guid("224C6266-39AC-43E1-B05C-15BB7CF77645")]
+[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("224C6266-39AC-43E1-B05C-15BB7CF77645")]
 public interface IEPIFingerImageInfo
   {
     /// <summary>
@@ -411,7 +411,7 @@ public interface IEPIFingerImageInfo
 /// Interface GUID: {6553F9F5-6D92-4531-B0C6-A64A87EF589D}<p/>
 /// Implements: IEPIFingerInfo<p/>
 /// </remarks>
-[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(0x100), Guid("6553F9F5-6D92-4531-B0C6-A64A87EF589D")]
+[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("6553F9F5-6D92-4531-B0C6-A64A87EF589D")]
 public interface IEPIFingerInfo
   {
     [MethodImpl(MethodImplOptions.InternalCall)]

@@ -5,8 +5,8 @@ namespace CALLERA {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("9C507D6B-54DB-4845-AA0D-7D53926708C6")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     public interface IEPILayout {
         
         /// <summary>
@@ -130,8 +130,8 @@ namespace CALLERA {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3B3AE695-ADFE-489F-BFAD-03B4ECAB7477")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     public interface IEPILayoutBarcodePI {
         
         /// <summary>

@@ -274,8 +274,8 @@ namespace CALLERA {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("13197F3C-1854-48DD-AAA8-9F6BB3673A85")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class IrisFeatureClass : IEPIIrisFeature, IrisFeature {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -297,8 +297,8 @@ namespace CALLERA {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("C573C70B-E711-486C-9E32-9D8F73B1AD9B")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class IrisRecordClass : IEPIBDIFIrisRecord, IrisRecord, IEPIBioInterchange {
         
         /// <summary>
@@ -485,8 +485,8 @@ namespace CALLERA {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("DCE9D395-7C15-475F-854E-04DB2F1AB58D")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class RidgeCountDataClass : IEPIRidgeCountData, RidgeCountData, IEPIFingerMinutiaExtendedData {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -776,7 +776,7 @@ namespace CALLERA {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("B531501A-3BBB-4105-84FB-3DF8AD5CE0EB")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DEPICaptureEvents {
         

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace CALLERA
 {
 	/// <summary>
-	/// Dispatch-only view of a biometric record. InterfaceType(2) makes every call late-bound
+	/// Dispatch-only view of a biometric record. InterfaceIsIDispatch makes every call late-bound
 	/// through IDispatch by DispId, so the DispId values, not member order, must match the type
 	/// library.
 	/// </summary>
@@ -13,7 +13,7 @@ namespace CALLERA
 	[Guid("C1E1B293-3155-11D6-A8E6-A80ECF000000")]
 	[ComImport]
 	[ComConversionLoss]
-	[InterfaceType(2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface _DIEPIBioBIRDisp
 	{
 		/// <summary>
@@ -165,7 +165,7 @@ namespace CALLERA
 	[TypeLibType(4112)]
 	[Guid("C1E1B291-3155-11D6-A8E6-A80ECF000000")]
 	[ComImport]
-	[InterfaceType(2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface _DIEPIBioBIRScoreDisp
 	{
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -201,7 +201,7 @@ namespace CALLERA
 	[Guid("C1E1B292-3155-11D6-A8E6-A80ECF000000")]
 	[ComImport]
 	[ComConversionLoss]
-	[InterfaceType(2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface _DIEPIBioManagerDisp
 	{
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -306,7 +306,7 @@ namespace CALLERA
 	[TypeLibType(4112)]
 	[Guid("C1E1B294-3155-11D6-A8E6-A80ECF000000")]
 	[ComImport]
-	[InterfaceType(2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface _DIEPIBioQueryStatusCallbackDisp
 	{
 		/// <summary>

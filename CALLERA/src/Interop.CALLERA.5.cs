@@ -6,7 +6,7 @@ namespace CALLERA
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("E8CC3B82-8678-44DB-A345-855CBBE1432C")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class EPIBioFPIdentixClass : global::CALLERA.IEPIBioDriver, global::CALLERA.EPIBioFPIdentix
     {
@@ -114,7 +114,7 @@ namespace CALLERA
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("2CD1BAF2-692A-11D6-A8FB-CCA95F000000")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class EPIBioFRDemoBIRClass : global::CALLERA.IEPIBioBIR, global::CALLERA.EPIBioFRDemoBIR
     {
@@ -263,7 +263,7 @@ namespace CALLERA
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("2CD1BAF1-692A-11D6-A8FB-CCA95F000000")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class EPIBioFRDemoClass : global::CALLERA.IEPIBioDriver, global::CALLERA.EPIBioFRDemo
     {
@@ -341,7 +341,7 @@ namespace CALLERA
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("FA405B04-F34A-11D5-A8D3-06F077000000")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class EPIBioFRVisionicsBIRClass : global::CALLERA.IEPIBioBIR, global::CALLERA.EPIBioFRVisionicsBIR
     {

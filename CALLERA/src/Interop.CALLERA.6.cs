@@ -2,14 +2,14 @@ namespace CALLERA
 {
     /// <summary>
     /// Guid is the CLSID that COM uses to create the native driver, so changing it stops creation
-    /// of this class. ClassInterface((short)0) means no class interface is generated, so callers
-    /// reach the methods only through the interfaces this class implements. TypeLibType((short)2)
+    /// of this class. ClassInterfaceType.None means no class interface is generated, so callers
+    /// reach the methods only through the interfaces this class implements. FCanCreate
     /// marks the coclass as creatable.
     /// </summary>
     [System.Runtime.InteropServices.Guid("FA405B03-F34A-11D5-A8D3-06F077000000")]
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class EPIBioFRVisionicsClass : EPIBioFRVisionics, IEPIBioDriver
     {
         /// <summary>
@@ -88,8 +88,8 @@ namespace CALLERA
     /// </summary>
     [System.Runtime.InteropServices.Guid("A86287A3-7704-4F78-89F2-EFA17E815B32")]
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class EPIBioISIridianBIRClass : EPIBioISIridianBIR, IEPIBioBIR
     {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -201,8 +201,8 @@ namespace CALLERA
     /// </summary>
     [System.Runtime.InteropServices.Guid("0CAA88B4-3D7B-4313-B0EA-389127588181")]
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class EPIBioISIridianClass : EPIBioISIridian, IEPIBioDriver
     {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -251,8 +251,8 @@ namespace CALLERA
     /// </summary>
     [System.Runtime.InteropServices.Guid("FA405B05-F34A-11D5-A8D3-06F077000000")]
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class EPIBioManagerClass : EPIBioManager, IEPIBioManager
     {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -319,8 +319,8 @@ namespace CALLERA
     /// </summary>
     [System.Runtime.InteropServices.Guid("D3016220-27BC-11D6-A8E5-C0F1CE000000")]
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class EPIBioQueryStatusClass : EPIBioQueryStatus, IEPIBioQueryStatusCallback
     {
         /// <summary>

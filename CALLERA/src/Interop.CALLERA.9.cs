@@ -5,9 +5,9 @@ namespace CALLERA {
     /// breaks creation.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("DB1CC1A2-542A-478D-BCBB-4CE19476F825")]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class EPINISTFileClass : IEPINISTFile, EPINISTFile {
 
         /// <summary>
@@ -174,9 +174,9 @@ namespace CALLERA {
     /// Wrapper for a single record. Its fields are reached by index through GetField.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("BB7D28B3-1FDD-4CAD-A8E4-124F50402547")]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class EPINISTRecordClass : IEPINISTRecord, EPINISTRecord {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -188,8 +188,8 @@ namespace CALLERA {
     /// Wrapper for a list of record occurrences. Items are read by index.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("9D3BF158-5711-4CF5-8320-05D14E0A217D")]
     public class EPINISTRecordOccurrencesListClass : IEPINISTRecordOccurrencesList, EPINISTRecordOccurrencesList {
 
@@ -202,8 +202,8 @@ namespace CALLERA {
     /// Wrapper for a subfield. Its items are read by index.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("1CB13653-BA77-40C3-8DA3-113E42C51796")]
     public class EPINISTSubfieldClass : IEPINISTSubfield, EPINISTSubfield {
 
@@ -216,8 +216,8 @@ namespace CALLERA {
     /// Wrapper for a list of transaction categories.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("FED62E20-66A6-40F2-A785-2166167BA68D")]
     public class EPINISTTransactionCategoryListClass : IEPINISTTransactionCategoryList, EPINISTTransactionCategoryList {
 
@@ -230,9 +230,9 @@ namespace CALLERA {
     /// Wrapper for a list of transactions.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("A44ECADC-7587-4A1B-AB1A-1DB86FC21B04")]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class EPINISTTransactionListClass : IEPINISTTransactionList, EPINISTTransactionList {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -245,8 +245,8 @@ namespace CALLERA {
     /// handed to AssociateVerificationInterface.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("78C3185B-50BC-41F1-9456-E00C4E03B04B")]
     public class EPINISTVerificationClass : IEPINISTVerification, EPINISTVerification {
 
@@ -259,8 +259,8 @@ namespace CALLERA {
     /// by InitDevice as lDeviceInfo.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("E75EC3BD-75B4-4F2D-9AED-9F3AAF24F854")]
     public class EPIPIVideoForWindowsClass : IEPICaptureDriver, EPIPIVideoForWindows {
 

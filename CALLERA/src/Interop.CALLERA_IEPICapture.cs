@@ -8,7 +8,7 @@ namespace CALLERA
     /// IUnknown-based capture interface; member order defines the vtable layout, so declaration
     /// order must match the native type library exactly.
     /// </summary>
-    [ComImport, Guid("E194F91F-2FE1-4011-8D0C-FE367BF07E6E"), TypeLibType(0x100), InterfaceType(1)]
+    [ComImport, Guid("E194F91F-2FE1-4011-8D0C-FE367BF07E6E"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IEPICapture
     {
         /// <summary>
@@ -114,7 +114,7 @@ namespace CALLERA
     /// Callback a client implements and hands to IEPICaptureDriver.InitDevice so the driver can
     /// report a capture.
     /// </summary>
-    [ComImport, Guid("1458DF23-F891-45A9-9400-3F545805BDBF"), TypeLibType(0x100), InterfaceType(1)]
+    [ComImport, Guid("1458DF23-F891-45A9-9400-3F545805BDBF"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IEPICaptureCallback
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -125,7 +125,7 @@ namespace CALLERA
     /// Redeclares Capture with "new" to keep it in the first slot, then adds CaptureEvent, so a
     /// callback of this type can also be passed where IEPICaptureCallback is expected.
     /// </summary>
-    [ComImport, Guid("0A7D464F-F379-47C9-9C76-F41FF9565899"), TypeLibType(0x100), InterfaceType(1)]
+    [ComImport, Guid("0A7D464F-F379-47C9-9C76-F41FF9565899"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IEPICaptureCallback2 : IEPICaptureCallback
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -138,7 +138,7 @@ namespace CALLERA
     /// Per-device driver interface; most methods take lDeviceInfo, the int that InitDevice returns,
     /// which identifies the open device until CloseDevice.
     /// </summary>
-    [ComImport, Guid("020FB9DD-A23C-4B3F-B1D6-87F46A465CCD"), TypeLibType(0x100), InterfaceType(1)]
+    [ComImport, Guid("020FB9DD-A23C-4B3F-B1D6-87F46A465CCD"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IEPICaptureDriver
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace CALLERA
     /// Outgoing source interface: the host implements it and the control calls these DispIds, so
     /// they must stay as declared.
     /// </summary>
-    [ComImport, TypeLibType(0x1000), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.Guid("77A12484-9591-4CA7-89FA-D1264F919240")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.Guid("77A12484-9591-4CA7-89FA-D1264F919240")]
     public interface _DEPIImageCtrlEvents
     {
         /// <summary>
