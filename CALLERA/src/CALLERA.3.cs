@@ -8,8 +8,8 @@ namespace CALLERA {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("FDBA2D40-4E64-4D50-8159-023FA8842DD3")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(256))]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute((System.Int16)(1))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IEPIFingerMinutiaeView {
         
         /// <summary>
@@ -38,12 +38,12 @@ namespace CALLERA {
     }
     
     /// <summary>
-    /// InterfaceType 1 binds through the IUnknown vtable only, and TypeLibType 256 marks the
+    /// InterfaceIsIUnknown binds through the IUnknown vtable only, and FOleAutomation marks the
     /// interface as OLE Automation compatible.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(256))]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute((System.Int16)(1))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [global::System.Runtime.InteropServices.GuidAttribute("4A3B863F-A3B8-44FE-BFFF-D76744823AAD")]
     public interface IEPIFingerStatus {
         
@@ -72,8 +72,8 @@ namespace CALLERA {
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("392603C1-0961-409F-B144-A87BCE764049")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(256))]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute((System.Int16)(1))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IEPIFingerSubImageInfo {
         
         /// <summary>
@@ -144,9 +144,9 @@ namespace CALLERA {
     /// slot sits at its position, so its position matters more than its name.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute((System.Int16)(1))]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [global::System.Runtime.InteropServices.GuidAttribute("F8F2E4E1-BAFB-4ECE-AF5B-9049EF340817")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(256))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     public interface IEPIFingerprint {
         
         /// <summary>
@@ -247,9 +247,9 @@ namespace CALLERA {
     /// late-bound view of the same operations.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute((System.Int16)(1))]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [global::System.Runtime.InteropServices.GuidAttribute("A7360138-DD50-46F6-8EF8-8D76AAE16413")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(256))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     public interface IEPIGenCardCode {
         
         [global::System.Runtime.InteropServices.DispIdAttribute(1610678272)]
@@ -347,13 +347,13 @@ namespace CALLERA {
     }
     
     /// <summary>
-    /// InterfaceType 2 makes every call go through IDispatch::Invoke by DispId. TypeLibType 4096
+    /// InterfaceIsIDispatch makes every call go through IDispatch::Invoke by DispId. FDispatchable
     /// marks the interface as dispatchable, so member order here does not matter but the ids do.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute((System.Int16)(2))]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.GuidAttribute("A7360139-DD50-46F6-8EF8-8D76AAE16413")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(4096))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IEPIGenCardCodeDisp {
         
         /// <summary>
@@ -386,9 +386,9 @@ namespace CALLERA {
     /// The iris members are in native slot order, so the three methods must keep their positions.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute((System.Int16)(1))]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [global::System.Runtime.InteropServices.GuidAttribute("BBB54765-EC9B-42AA-B833-248A78DABBEF")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(256))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     public interface IEPIIrisFeature {
         
         /// <summary>

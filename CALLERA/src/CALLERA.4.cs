@@ -36,12 +36,12 @@ namespace CALLERA
         [DispId(1610678280)]
         IEPILayoutObject this[[In] int index] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
-        /// Flag 1 marks this member as restricted (hidden) in the type library. It returns the raw
+        /// FRestricted marks this member as restricted (hidden) in the type library. It returns the raw
         /// IUnknown enumerator that COM collection enumeration relies on, so it must keep this
         /// position even if managed code never calls it directly.
         /// </summary>
         [DispId(1610678281)]
-        object _NewEnum { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1)] [return: MarshalAs(UnmanagedType.IUnknown)] get; }
+        object _NewEnum { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)] [return: MarshalAs(UnmanagedType.IUnknown)] get; }
     }
 
     /// <summary>

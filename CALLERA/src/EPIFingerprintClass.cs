@@ -9,7 +9,7 @@ namespace CALLERA
     /// component. Every member is an extern InternalCall stub, so member order and signatures must
     /// follow the interface layout exactly.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2), Guid("D1AB5871-3C5D-49B3-B1F9-9548CB25ED12")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("D1AB5871-3C5D-49B3-B1F9-9548CB25ED12")]
     public class EPIFingerprintClass : IEPIFingerprint, EPIFingerprint
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -8,7 +8,7 @@ namespace CALLERA
     /// ClassInterfaceType.None means no class interface is generated, so callers must go through
     /// the interfaces listed here.
     /// </summary>
-    [ComImport, Guid("0DB7A774-4F36-485C-9FD1-3B8AA3147104"), TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, Guid("0DB7A774-4F36-485C-9FD1-3B8AA3147104"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class EPIGenCardCodeClass : IEPIGenCardCodeDisp, EPIGenCardCode, IEPIGenCardCode
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace CALLERA
     /// is a null-separated list that ends in a double null, so keep the trailing "\0\0" when
     /// editing it.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x26), ClassInterface((short) 0), Guid("4A347F40-DA2C-474B-9C96-3A0AAF333C37"), ComSourceInterfaces("CALLERA._DEPIPrintManagerEvents\0\0")]
+    [ComImport, TypeLibType((short) 0x26), ClassInterface(ClassInterfaceType.None), Guid("4A347F40-DA2C-474B-9C96-3A0AAF333C37"), ComSourceInterfaces("CALLERA._DEPIPrintManagerEvents\0\0")]
     public class EPIPrintManagerClass : _DEPIPrintManager, EPIPrintManager, _DEPIPrintManagerEvents_Event
     {
         /// <summary>
@@ -101,7 +101,7 @@ namespace CALLERA
     /// Wrapper for biometric test enrollment. These members lack PreserveSig, so a failing HRESULT
     /// surfaces as a COMException, and a bool return comes from the method's retval.
     /// </summary>
-    [ComImport, TypeLibType((short) 2), ClassInterface((short) 0), Guid("29820E38-B822-41C6-AF35-ADBC3C1A5E5F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("29820E38-B822-41C6-AF35-ADBC3C1A5E5F")]
     public class EPITestEnrollClass : IEPITestEnroll, EPITestEnroll
     {
         /// <summary>
@@ -141,7 +141,7 @@ namespace CALLERA
     /// member takes. Pass it back unchanged and end with CloseDevice. As in the enroll wrapper,
     /// failing HRESULTs become COMExceptions.
     /// </summary>
-    [TypeLibType((short) 2), ComImport, Guid("7641D5B0-3F58-446B-9CA5-8625A4520346"), ClassInterface((short) 0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, Guid("7641D5B0-3F58-446B-9CA5-8625A4520346"), ClassInterface(ClassInterfaceType.None)]
     public class EPITwainClass : IEPICaptureDriver, EPITwain
     {
         /// <summary>

@@ -64,7 +64,7 @@ namespace CALLERA
             // calling add_ then subscribes nothing, and m_ConnectionPoint stays null, so a later
             // add_ runs Init again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out pConnectionPoint);
-            this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             // A new list is made on every Init, so helpers from a released connection are never
             // mixed with helpers advised on the new connection point.
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();

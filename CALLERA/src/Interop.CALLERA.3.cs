@@ -40,30 +40,30 @@ namespace CALLERA {
             }
         }
 
-        public void MouseDown(short a, short b, int c, int d) {
+        public void MouseDown(short Button, short Shift, int x, int y) {
             if (m_MouseDownDelegate != null) {
-                m_MouseDownDelegate(a, b, c, d);
+                m_MouseDownDelegate(Button, Shift, x, y);
                 return;
             }
         }
 
         /// <summary>
-        /// c is passed by reference so the handler can set a response code for the control; with no
-        /// handler, c keeps the value the control passed in.
+        /// pnActionToTake is passed by reference so the handler can set a response code for the
+        /// control; with no handler, it keeps the value the control passed in.
         /// </summary>
-        public void ValidateImage(int a, string b, ref int c) {
+        public void ValidateImage(int hrError, string bstrMessage, ref int pnActionToTake) {
             // Copy to a local so the null check and the call see the same delegate even if the
             // field is reassigned in between.
             var deleg = m_ValidateImageDelegate;
             if (deleg != null) {
-                deleg(a, b, ref c);
+                deleg(hrError, bstrMessage, ref pnActionToTake);
                 return;
             }
         }
 
-        public void HTTPStatus(int a) {
+        public void HTTPStatus(int lPercent) {
             if (m_HTTPStatusDelegate != null) {
-                m_HTTPStatusDelegate(a);
+                m_HTTPStatusDelegate(lPercent);
                 return;
             }
         }

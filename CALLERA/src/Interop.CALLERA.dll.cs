@@ -210,7 +210,7 @@ namespace CALLERA
     /// listed interfaces. Instances are COM objects, so release them with Marshal.ReleaseComObject
     /// when prompt cleanup matters.
     /// </summary>
-    [Guid("26825CFE-31D9-4359-9A09-555862CDB6F4"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2), DefaultMember("Add"), ComImport]
+    [Guid("26825CFE-31D9-4359-9A09-555862CDB6F4"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), DefaultMember("Add"), ComImport]
     public class EPIEventListClass : IEPIEventList, EPIEventList, IEnumerable
     {
         /// <summary>
@@ -260,7 +260,7 @@ namespace CALLERA
     /// Wrapper for the native expression evaluator. Expressions are passed as BSTR text, and
     /// variables are supplied as an IGAFieldSet.
     /// </summary>
-    [Guid("5EA2D3BB-7562-4D68-BC96-4C65DA5305FD"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2), ComImport]
+    [Guid("5EA2D3BB-7562-4D68-BC96-4C65DA5305FD"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class EPIExpressionClass : IEPIExpression, EPIExpression
     {
         /// <summary>
@@ -289,7 +289,7 @@ namespace CALLERA
     /// Wrapper for a fingerprint record. fCBEFFHeader chooses whether the CBEFF header is included
     /// when the record is written out or retrieved.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2), ComImport, Guid("8CF1167A-F66B-458E-8ADF-40054C5FEFEB")]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, Guid("8CF1167A-F66B-458E-8ADF-40054C5FEFEB")]
     public class EPIFIRDataClass : IEPIFIR, EPIFIRData
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -340,7 +340,7 @@ namespace CALLERA
     /// Finger-image info object that also acts as a generic field set through IGAFieldSet, so its
     /// named values can be read and written by name.
     /// </summary>
-    [TypeLibType((short) 2), ComImport, Guid("CB46E6E7-15C9-4205-8A36-F7DA54284A4A"), ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, Guid("CB46E6E7-15C9-4205-8A36-F7DA54284A4A"), ClassInterface(ClassInterfaceType.None)]
     public class EPIFingerImageInfoClass : IEPIFingerImageInfo, EPIFingerImageInfo, IGAFieldSet
     {
         /// <summary>
@@ -432,7 +432,7 @@ namespace CALLERA
     /// Per-finger info exposed as a field set. Clear is its own member, apart from the IGAFieldSet
     /// RemoveAll.
     /// </summary>
-    [TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None), Guid("1B1CEB94-CC3B-4D8C-AEA7-0E18035FC78B"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("1B1CEB94-CC3B-4D8C-AEA7-0E18035FC78B"), ComImport]
     public class EPIFingerInfoClass : IEPIFingerInfo, EPIFingerInfo, IGAFieldSet
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -57,7 +57,7 @@ namespace CALLERA {
             // A failed lookup surfaces as an exception, which leaves the connection point null so
             // the next add tries again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             // A new list replaces the one set to null by the last remove, so helpers from an
             // earlier connection are never kept.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -103,17 +103,17 @@ namespace CALLERA {
                     if ((this.m_aEventSinkHelpers != null)) {
                         // The count is read before any removal, so it still includes the helper
                         // about to be removed.
-                        int helperCount = System.Convert.ToInt32(this.m_aEventSinkHelpers.Count);
-                        int helperCalc = 0;
-                        if ((((int)(0)) < helperCount)) {
+                        int helperCount = this.m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if ((0 < helperCount)) {
                             do  {
-                                CALLERA._DEPIImageCtrlEvents_SinkHelper _SinkHelper = ((CALLERA._DEPIImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[helperCalc]));
+                                CALLERA._DEPIImageCtrlEvents_SinkHelper _SinkHelper = ((CALLERA._DEPIImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                                 // Helpers made for the other events hold null in this field and
                                 // are skipped, so only a DblClick helper with an equal delegate
                                 // matches.
                                 if (((_SinkHelper.m_DblClickDelegate != null) 
                                             && (_SinkHelper.m_DblClickDelegate.Equals(value) != false))) {
-                                    this.m_aEventSinkHelpers.RemoveAt(helperCalc);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     // The cookie saved at add time names exactly this sink to the
                                     // connection point.
                                     this.m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
@@ -122,7 +122,7 @@ namespace CALLERA {
                                     // and a MouseDown helper (count 2), removing DblClick keeps
                                     // the connection; a later MouseDown remove sees count 1 and
                                     // releases it.
-                                    if ((((int)(helperCount)) < 2)) {
+                                    if ((helperCount < 2)) {
                                         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
@@ -132,9 +132,9 @@ namespace CALLERA {
                                     // indexes that shifted after RemoveAt.
                                     break;
                                 }
-                                helperCalc = ((int)((helperCalc + 1)));
+                                index = (index + 1);
                             }
-                            while ((helperCalc < helperCount));
+                            while ((index < helperCount));
                         }
                     }
                 }
@@ -170,25 +170,25 @@ namespace CALLERA {
                 System.Threading.Monitor.Enter(this);
                 try {
                     if ((this.m_aEventSinkHelpers != null)) {
-                        int helperCount = System.Convert.ToInt32(this.m_aEventSinkHelpers.Count);
-                        int helperCalc = 0;
-                        if ((((int)(0)) < helperCount)) {
+                        int helperCount = this.m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if ((0 < helperCount)) {
                             do  {
-                                CALLERA._DEPIImageCtrlEvents_SinkHelper _SinkHelper = ((CALLERA._DEPIImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[helperCalc]));
+                                CALLERA._DEPIImageCtrlEvents_SinkHelper _SinkHelper = ((CALLERA._DEPIImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                                 if (((_SinkHelper.m_MouseDownDelegate != null) 
                                             && (_SinkHelper.m_MouseDownDelegate.Equals(value) != false))) {
-                                    this.m_aEventSinkHelpers.RemoveAt(helperCalc);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
-                                    if ((((int)(helperCount)) < 2)) {
+                                    if ((helperCount < 2)) {
                                         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                     }
                                     break;
                                 }
-                                helperCalc = ((int)((helperCalc + 1)));
+                                index = (index + 1);
                             }
-                            while ((helperCalc < helperCount));
+                            while ((index < helperCount));
                         }
                     }
                 }
@@ -224,25 +224,25 @@ namespace CALLERA {
                 System.Threading.Monitor.Enter(this);
                 try {
                     if ((this.m_aEventSinkHelpers != null)) {
-                        int helperCount = System.Convert.ToInt32(this.m_aEventSinkHelpers.Count);
-                        int helperCalc = 0;
-                        if ((((int)(0)) < helperCount)) {
+                        int helperCount = this.m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if ((0 < helperCount)) {
                             do  {
-                                CALLERA._DEPIImageCtrlEvents_SinkHelper _SinkHelper = ((CALLERA._DEPIImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[helperCalc]));
+                                CALLERA._DEPIImageCtrlEvents_SinkHelper _SinkHelper = ((CALLERA._DEPIImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                                 if (((_SinkHelper.m_ValidateImageDelegate != null) 
                                             && (_SinkHelper.m_ValidateImageDelegate.Equals(value) != false))) {
-                                    this.m_aEventSinkHelpers.RemoveAt(helperCalc);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
-                                    if ((((int)(helperCount)) < 2)) {
+                                    if ((helperCount < 2)) {
                                         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                     }
                                     break;
                                 }
-                                helperCalc = ((int)((helperCalc + 1)));
+                                index = (index + 1);
                             }
-                            while ((helperCalc < helperCount));
+                            while ((index < helperCount));
                         }
                     }
                 }
@@ -277,25 +277,25 @@ namespace CALLERA {
                 System.Threading.Monitor.Enter(this);
                 try {
                     if ((this.m_aEventSinkHelpers != null)) {
-                        int helperCount = System.Convert.ToInt32(this.m_aEventSinkHelpers.Count);
-                        int helperCalc = 0;
-                        if ((((int)(0)) < helperCount)) {
+                        int helperCount = this.m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if ((0 < helperCount)) {
                             do  {
-                                CALLERA._DEPIImageCtrlEvents_SinkHelper _SinkHelper = ((CALLERA._DEPIImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[helperCalc]));
+                                CALLERA._DEPIImageCtrlEvents_SinkHelper _SinkHelper = ((CALLERA._DEPIImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                                 if (((_SinkHelper.m_HTTPStatusDelegate != null) 
                                             && (_SinkHelper.m_HTTPStatusDelegate.Equals(value) != false))) {
-                                    this.m_aEventSinkHelpers.RemoveAt(helperCalc);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
-                                    if ((((int)(helperCount)) < 2)) {
+                                    if ((helperCount < 2)) {
                                         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                     }
                                     break;
                                 }
-                                helperCalc = ((int)((helperCalc + 1)));
+                                index = (index + 1);
                             }
-                            while ((helperCalc < helperCount));
+                            while ((index < helperCount));
                         }
                     }
                 }

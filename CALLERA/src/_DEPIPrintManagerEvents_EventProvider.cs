@@ -65,7 +65,7 @@ namespace CALLERA {
             // case m_ConnectionPoint stays null and the add that called Init fails, so the next
             // add repeats the lookup.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            this.m_ConnectionPoint = ((IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             // Replacing the list loses nothing, because a null m_ConnectionPoint means the
             // previous list was emptied and nulled by the last remove, or never existed.
             this.m_aEventSinkHelpers = new ArrayList();
