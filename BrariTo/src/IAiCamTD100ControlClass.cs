@@ -9,7 +9,7 @@
 namespace BrariTo
 {
     /// <summary>
-    /// The GUID is the COM class id used for activation, and ClassInterface 0 means no class
+    /// The GUID is the COM class id used for activation, and ClassInterfaceType.None means no class
     /// interface is generated. ComSourceInterfaces names the event interface; each name is ended by
     /// a null character, and the second null ends the list.
     /// </summary>

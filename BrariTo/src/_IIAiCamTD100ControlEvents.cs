@@ -7,7 +7,7 @@
 namespace BrariTo
 {
     /// <summary>
-    /// InterfaceType 2 makes the interface dispatch-only, so incoming calls are matched by DispId;
+    /// InterfaceIsIDispatch makes the interface dispatch-only, so incoming calls are matched by DispId;
     /// changing an id stops that event from reaching its method.
     /// </summary>
     [global::System.Runtime.InteropServices.Guid("D6C55B1A-504F-4F4B-9AA0-819CD4596D9C"), global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]

@@ -222,8 +222,8 @@ namespace CalveRio.Common
 				object[] attr = targetAssembly.GetCustomAttributes(typeof(AssemblyKeyNameAttribute), false);
 				if (IsNotNullObject(attr) && attr.Length > 0)
 				{
-					AssemblyKeyNameAttribute akaa = (AssemblyKeyNameAttribute)attr[0];
-					result = akaa.KeyName;
+					AssemblyKeyNameAttribute akna = (AssemblyKeyNameAttribute)attr[0];
+					result = akna.KeyName;
 				}
 			}
 

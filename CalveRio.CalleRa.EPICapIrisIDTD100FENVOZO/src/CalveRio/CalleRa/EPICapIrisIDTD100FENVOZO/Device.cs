@@ -657,19 +657,19 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
         /// <param name="langID">Language to set</param>
         private void SetPromptLanguage(LanguageID langID)
         {
-            int ingIndex;
+            int iLanguage;
 
             // Determine if the specified language is supported
             LanguageID[] rgSavedLanguages = TD100SDK.ICamTD100Control.GetSavedLanguages();
-            ingIndex = Array.IndexOf(rgSavedLanguages, langID);
+            iLanguage = Array.IndexOf(rgSavedLanguages, langID);
 
             // Fallback to English if the language is not supported
-            if (ingIndex < 0)
-                ingIndex = Array.IndexOf(rgSavedLanguages, LanguageID.ENGLISH);
+            if (iLanguage < 0)
+                iLanguage = Array.IndexOf(rgSavedLanguages, LanguageID.ENGLISH);
 
             // Set the language for voice prompts if supported
-            if (ingIndex >= 0)
-                TD100SDK.ICamTD100Control.SetLanguage(ingIndex + 1);
+            if (iLanguage >= 0)
+                TD100SDK.ICamTD100Control.SetLanguage(iLanguage + 1);
         }
 
         /// <summary>

@@ -56,7 +56,7 @@ namespace CalveRio.CalleRa.IrisIDSupport.IDataSDK
 			InitLib();
 
 			object objCreatedIrisCode = null;
-			object objIn = null;
+			object objReserved = null;
 
 			// The third out value is ignored.
 			int err = iCamIrisLib.CreateIrisCode(
@@ -69,7 +69,7 @@ namespace CalveRio.CalleRa.IrisIDSupport.IDataSDK
 				//	Out
 				out objCreatedIrisCode,
 				out nQuality,
-				out objIn
+				out objReserved
 			);
 			ICamIrisException.CheckError(err);
 
