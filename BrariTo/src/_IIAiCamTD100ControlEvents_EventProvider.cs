@@ -65,7 +65,7 @@ namespace BrariTo
             // If the container reports failure, the runtime raises an exception here.
             // m_ConnectionPoint stays null, so a later add_ retries Init.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-            this.m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             // A new empty list goes with the newly found connection point, so every cookie in the
             // list belongs to the current connection.
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();

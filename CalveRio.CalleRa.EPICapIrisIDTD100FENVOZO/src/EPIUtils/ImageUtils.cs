@@ -27,8 +27,7 @@ namespace EPIUtils
         istm = new System.IO.MemoryStream();
         //Save image as a BMP for simplicity's sake.
         image.Save(istm, System.Drawing.Imaging.ImageFormat.Bmp);
-        byte[] b = istm.ToArray();
-        gaimage = LoadGAImageFromMemory(b, CALLERA.ImageFormat.fmtBMP);
+        gaimage = LoadGAImageFromMemory(istm.ToArray(), CALLERA.ImageFormat.fmtBMP);
         }
       finally
         {

@@ -477,7 +477,6 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
             /*
              * Connect to the device and get the device ID
              */
-            string stID = null;
             try
             {
                 if (!this.m_fConnected)
@@ -494,8 +493,7 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
                     TD100SDK.ICamTD100Control.GetFaceImage += new TD100SDK.ICamTD100Control.GetFaceImageHandler(ICamTD100Control_GetFaceImage);
 
                     // Connect to the device
-                    stID = TD100SDK.ICamTD100Control.Open();
-                    this.m_stDeviceID = stID;
+                    this.m_stDeviceID = TD100SDK.ICamTD100Control.Open();
                     this.m_fConnected = true;
 
                     // Resetting the last prompt on each new connection lets the first positioning

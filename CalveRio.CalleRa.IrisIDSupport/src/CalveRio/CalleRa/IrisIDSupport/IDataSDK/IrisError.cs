@@ -9,6 +9,6 @@ namespace CalveRio.CalleRa.IrisIDSupport.IDataSDK
 		/// </summary>
 		public const int IAIRIS_ERROR_PARAMETER = unchecked((int)0x80010002);
 		public const int IAIRIS_ERROR_LICENSE = unchecked((int)0x80010004);
-		public const int IAIRIS_ERROR_UNKNOWN = unchecked((int)-1);
+		public const int IAIRIS_ERROR_UNKNOWN = -1;
 	}
 }
