@@ -86,7 +86,7 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
         public int IrisQualityThreshold
         {
             // This is a fixed value that does not depend on any setting.
-            get { return 80; }
+            get { return ICamIrisUtils.QualityThreshold; }
         }
 
         /// <summary>

@@ -53,7 +53,7 @@ namespace CalveRio.CalleRa.IrisIDSupport.IDataSDK
 		public static void CheckError(int err)
 		{
 			// Any nonzero return, including positive values, is treated as a failure.
-			if (err != 0)
+			if (err != IrisError.IAIRIS_ERROR_NONE)
 				throw new ICamIrisException(err);
 		}
 	}	// End of ICamIrisException class
