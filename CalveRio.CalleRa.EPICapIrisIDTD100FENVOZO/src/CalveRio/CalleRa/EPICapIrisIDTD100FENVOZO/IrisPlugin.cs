@@ -586,9 +586,8 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
         #endregion
 
         #region Capture Driver Functions
-        // 2014-08-07: on the movement away from live video for image capture, I try to group all
-        //  capture code together, and use events where possible (because there are certain
-        //  "post-capture" items to do)
+        // The capture code is grouped here, and uses events where possible, because there are
+        // certain "post-capture" items to do.
 
         void Device_Error(string stError)
         {
