@@ -78,11 +78,7 @@ namespace EPIUtils
                     // The path is written into the buffer passed in, which is why it has a
                     // capacity of 260 characters, the usual MAX_PATH.
                     SHGetFolderPathW(0, CSIDL_COMMON_DOCUMENTS, 0, 0, sbPath);
-                    string stFileName = sbPath.ToString();
-                    // Trimming removes the unused part of the buffer so Path.Combine gets a clean
-                    // folder path.
-                    stFileName = stFileName.Trim('\0');
-                    stFileName = Path.Combine(stFileName, "EPITraceLog.txt");
+                    string stFileName = Path.Combine(sbPath.ToString(), "EPITraceLog.txt");
 
                     gaerror.SetLogOptions(3, stFileName);  // specific filename
                 }
