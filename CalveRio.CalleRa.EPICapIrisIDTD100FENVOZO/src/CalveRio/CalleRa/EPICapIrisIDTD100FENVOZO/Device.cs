@@ -510,11 +510,7 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
             {
                 if (!this.m_fConnected)
                 {
-                    TD100SDK.ICamTD100Control.GetStatus -= new TD100SDK.ICamTD100Control.GetStatusHandler(ICamTD100Control_GetStatus);
-                    TD100SDK.ICamTD100Control.GetLiveIrisInfo -= new TD100SDK.ICamTD100Control.GetLiveIrisInfoHandler(ICamTD100Control_GetLiveIrisInfo);
-                    TD100SDK.ICamTD100Control.GetLiveImage -= new TD100SDK.ICamTD100Control.GetLiveImageHandler(ICamTD100Control_GetLiveImage);
-                    TD100SDK.ICamTD100Control.GetIrisImage -= new TD100SDK.ICamTD100Control.GetIrisImageHandler(ICamTD100Control_GetIrisImage);
-                    TD100SDK.ICamTD100Control.GetFaceImage -= new TD100SDK.ICamTD100Control.GetFaceImageHandler(ICamTD100Control_GetFaceImage);
+                    this.ReleaseCallbackHandlers();
                 }
                 Log.Write("TD100: ConnectDevice: EXCEPTION");
                 Log.Write(ex);
@@ -567,14 +563,21 @@ namespace CalveRio.CalleRa.EPICapIrisIDTD100FENVOZO
                 }
                 finally
                 {
-                    // Release callback handlers
-                    TD100SDK.ICamTD100Control.GetStatus -= new TD100SDK.ICamTD100Control.GetStatusHandler(ICamTD100Control_GetStatus);
-                    TD100SDK.ICamTD100Control.GetLiveIrisInfo -= new TD100SDK.ICamTD100Control.GetLiveIrisInfoHandler(ICamTD100Control_GetLiveIrisInfo);
-                    TD100SDK.ICamTD100Control.GetLiveImage -= new TD100SDK.ICamTD100Control.GetLiveImageHandler(ICamTD100Control_GetLiveImage);
-                    TD100SDK.ICamTD100Control.GetIrisImage -= new TD100SDK.ICamTD100Control.GetIrisImageHandler(ICamTD100Control_GetIrisImage);
-                    TD100SDK.ICamTD100Control.GetFaceImage -= new TD100SDK.ICamTD100Control.GetFaceImageHandler(ICamTD100Control_GetFaceImage);
+                    this.ReleaseCallbackHandlers();
                 }
             }
+        }
+
+        /// <summary>
+        /// Release the callback handlers attached by ConnectDevice.
+        /// </summary>
+        private void ReleaseCallbackHandlers()
+        {
+            TD100SDK.ICamTD100Control.GetStatus -= new TD100SDK.ICamTD100Control.GetStatusHandler(ICamTD100Control_GetStatus);
+            TD100SDK.ICamTD100Control.GetLiveIrisInfo -= new TD100SDK.ICamTD100Control.GetLiveIrisInfoHandler(ICamTD100Control_GetLiveIrisInfo);
+            TD100SDK.ICamTD100Control.GetLiveImage -= new TD100SDK.ICamTD100Control.GetLiveImageHandler(ICamTD100Control_GetLiveImage);
+            TD100SDK.ICamTD100Control.GetIrisImage -= new TD100SDK.ICamTD100Control.GetIrisImageHandler(ICamTD100Control_GetIrisImage);
+            TD100SDK.ICamTD100Control.GetFaceImage -= new TD100SDK.ICamTD100Control.GetFaceImageHandler(ICamTD100Control_GetFaceImage);
         }
 
         /// <summary>
