@@ -156,6 +156,27 @@ namespace CALLERA
 
 		public void Dispose()
 		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					if (m_aEventSinkHelpers != null)
+					{
+						foreach (_DEPIWebPrintEvents_SinkHelper helper in m_aEventSinkHelpers)
+						{
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						m_aEventSinkHelpers = null;
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
 			GC.SuppressFinalize(this);
 		}
 	}
